@@ -86,8 +86,9 @@ namespace WindowsFormsApp1
                    // Set nodes are written as "Set : <name> | Rest :<n>", so part 0 starts with
                    // the six characters "Set : " and part 1 with the seven characters " Rest :";
                    // changing that label format breaks this parsing.
+                   // TrimEnd drops the space that the label puts before '|'.
                    string[] a = tv.SelectedNode.Text.Split('|');
-                   string name = a[0].Remove(0,6);
+                   string name = a[0].Remove(0,6).TrimEnd();
                    string rest = a[1].Remove(0,7);
 
                    SetConfig s = new SetConfig(name,rest);
@@ -261,7 +262,8 @@ namespace WindowsFormsApp1
 
                     string a = tv.Nodes[0].Nodes[i].Nodes[j].Text.Split('|')[0];
                     string b = tv.Nodes[0].Nodes[i].Nodes[j].Text.Split('|')[1];
-                    string setName = a.Remove(0, a.IndexOf(':') + 2);
+                    // The space that the label puts before '|' is not part of the name.
+                    string setName = a.Remove(0, a.IndexOf(':') + 2).TrimEnd();
                     // The rest offset comes from the set part, not the rest part; with the
                     // standard label, "Set : " puts ':' at index 4, so 4 + 3 = 7 characters are
                     // cut from " Rest :30", leaving "30".
