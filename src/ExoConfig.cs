@@ -36,6 +36,7 @@ namespace WindowsFormsApp1
                 Form1.CurrentExoReps = (int)exorepsnud.Value;
                 Form1.CurrentExoHolds = (int)exoholdnud.Value;
                 Form1.CurrentExoRest = (int)exorestnud.Value;
+                DialogResult = DialogResult.OK;
                 Close();
             }
         }

@@ -57,7 +57,7 @@ namespace WindowsFormsApp1
             if(tv.SelectedNode.Parent == null && tv.SelectedNode.Index == 0)
             {
                 SeshConfig s = new SeshConfig();
-                s.ShowDialog();
+                if (s.ShowDialog() != DialogResult.OK) return;
                 // New sessions always go under the first root node, whatever root is selected.
                 tv.Nodes[0].Nodes.Add(CurrentSeshName);
             }
@@ -78,7 +78,7 @@ namespace WindowsFormsApp1
             if (tv.SelectedNode.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
             {
                 SeshConfig s = new SeshConfig(tv.SelectedNode.Text);
-                s.ShowDialog();
+                if (s.ShowDialog() != DialogResult.OK) return;
                 tv.SelectedNode.Text = CurrentSeshName;
             }else
             if (tv.SelectedNode.Parent.Parent != null && tv.SelectedNode.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Index == 0)
@@ -92,7 +92,7 @@ namespace WindowsFormsApp1
                    string rest = a[1].Remove(0,7);
 
                    SetConfig s = new SetConfig(name,rest);
-                   s.ShowDialog();
+                   if (s.ShowDialog() != DialogResult.OK) return;
                    tv.SelectedNode.Text = "Set : " + CurrentSetName + " | Rest :" + CurrentSetRest.ToString();
             }else
             if (tv.SelectedNode.Parent.Parent.Parent != null && tv.SelectedNode.Parent.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Parent.Index == 0)
@@ -142,10 +142,10 @@ namespace WindowsFormsApp1
             int rest = Convert.ToInt32(tv.SelectedNode.Nodes[5].Text);
 
             ExoConfig s = new ExoConfig(name, type, description, img, hold, rest, reps);
-            s.ShowDialog();
+            if (s.ShowDialog() != DialogResult.OK) return;
 
             // The dialog reports its values through the static Current fields, so these lines copy
-            // back whatever those fields hold after it closes.
+            // back what its Save put there.
             tv.SelectedNode.Nodes[0].Text = CurrentExoDescription;
             tv.SelectedNode.Nodes[1].Text = CurrentExoType.ToString();
             tv.SelectedNode.Nodes[2].Text = CurrentExoImg;
@@ -159,7 +159,7 @@ namespace WindowsFormsApp1
             if (tv.SelectedNode.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
             {
                 SetConfig s = new SetConfig();
-                s.ShowDialog();
+                if (s.ShowDialog() != DialogResult.OK) return;
                 tv.SelectedNode.Nodes.Add("Set : " + CurrentSetName + " | Rest :" + CurrentSetRest.ToString());
             }
         }
@@ -181,7 +181,7 @@ namespace WindowsFormsApp1
                 if (tv.SelectedNode.Parent.Parent != null && tv.SelectedNode.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Index == 0)
                 {
                     ExoConfig s = new ExoConfig();
-                    s.ShowDialog();
+                    if (s.ShowDialog() != DialogResult.OK) return;
                     tv.SelectedNode.Nodes.Add("Exo : " + CurrentExoName);
                     // Children must be added in this exact order, because editexo, genbtn_click
                     // and PopulateTheTree all read them by index.

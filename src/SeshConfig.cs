@@ -22,6 +22,7 @@ namespace WindowsFormsApp1
             if(!String.IsNullOrEmpty(seshnametb.Text))
             {
                 Form1.CurrentSeshName = seshnametb.Text;
+                DialogResult = DialogResult.OK;
                 Close();
             }
         }

@@ -23,6 +23,7 @@ namespace WindowsFormsApp1
             {
                 Form1.CurrentSetName = setnametb.Text;
                 Form1.CurrentSetRest = (int)setrestnud.Value;
+                DialogResult = DialogResult.OK;
                 Close();
             }
         }
