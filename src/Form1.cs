@@ -348,10 +348,12 @@ namespace WindowsFormsApp1
                 }
             }
 
+            // From here on Generate and UpdatePP work on the loaded program, as after Start.
+            PP = p;
         }        
         /// <summary>
-        /// Does nothing until PP has a file name, which is set only through startbtn_Click or an
-        /// earlier call, and only when all required fields are filled.
+        /// Does nothing until PP has a file name, which is set only through startbtn_Click,
+        /// PopulateTheTree or an earlier call, and only when all required fields are filled.
         /// </summary>
         private void UpdatePP()
         {

@@ -239,6 +239,12 @@ public class Form1Tests : IDisposable
             foreach (string box in new[] { "filenametb", "pnametb", "cattb", "descriptiontb", "prgilst_tb" })
                 Assert.Equal(Field<TextBox>(form, box).Text, Field<TextBox>(other, box).Text);
             Assert.Equal(Labels(Tree.Nodes[0].Nodes), Labels(Field<TreeView>(other, "tv").Nodes[0].Nodes));
+
+            // Generate right after Load, with no Start, saves the loaded program again.
+            File.Delete(Path.Combine(folder, "plan.cali"));
+            Click(other, "genbtn_click");
+            CaliProgram again = FileInteractor.LoadProgram(Path.Combine(folder, "plan.cali"));
+            Assert.Equal("Pull/Strength/pull.png", again.Name + "/" + again.Category + "/" + again.Illustration);
         }
     }
 
