@@ -52,9 +52,8 @@ namespace WindowsFormsApp1
 
         private void addseshbtn_Click(object sender, EventArgs e)
         {
-            // Only the root node at index 0 may take a new session; SelectedNode is read with no
-            // null check.
-            if(tv.SelectedNode.Parent == null && tv.SelectedNode.Index == 0)
+            // Only the root node at index 0 may take a new session, and only when it is selected.
+            if(tv.SelectedNode != null && tv.SelectedNode.Parent == null && tv.SelectedNode.Index == 0)
             {
                 SeshConfig s = new SeshConfig();
                 if (s.ShowDialog() != DialogResult.OK) return;
@@ -67,7 +66,7 @@ namespace WindowsFormsApp1
         {
             // The selected node is a session when its parent is the top-level node at index 0;
             // sets and exercises are matched one and two levels deeper.
-            if (tv.SelectedNode.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
+            if (tv.SelectedNode?.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
             {
                tv.SelectedNode.Remove();
             }
@@ -75,13 +74,13 @@ namespace WindowsFormsApp1
 
         private void nodeDclicked(object sender, EventArgs e)
         {
-            if (tv.SelectedNode.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
+            if (tv.SelectedNode?.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
             {
                 SeshConfig s = new SeshConfig(tv.SelectedNode.Text);
                 if (s.ShowDialog() != DialogResult.OK) return;
                 tv.SelectedNode.Text = CurrentSeshName;
             }else
-            if (tv.SelectedNode.Parent.Parent != null && tv.SelectedNode.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Index == 0)
+            if (tv.SelectedNode?.Parent?.Parent != null && tv.SelectedNode.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Index == 0)
             {
                    // Set nodes are written as "Set : <name> | Rest :<n>", so part 0 starts with
                    // the six characters "Set : " and part 1 with the seven characters " Rest :";
@@ -95,11 +94,11 @@ namespace WindowsFormsApp1
                    if (s.ShowDialog() != DialogResult.OK) return;
                    tv.SelectedNode.Text = "Set : " + CurrentSetName + " | Rest :" + CurrentSetRest.ToString();
             }else
-            if (tv.SelectedNode.Parent.Parent.Parent != null && tv.SelectedNode.Parent.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Parent.Index == 0)
+            if (tv.SelectedNode?.Parent?.Parent?.Parent != null && tv.SelectedNode.Parent.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Parent.Index == 0)
             {
                         editexo();
             }else
-            if (tv.SelectedNode.Parent.Parent.Parent.Parent != null && tv.SelectedNode.Parent.Parent.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Parent.Parent.Index == 0)
+            if (tv.SelectedNode?.Parent?.Parent?.Parent?.Parent != null && tv.SelectedNode.Parent.Parent.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Parent.Parent.Index == 0)
             {
                 tv.SelectedNode = tv.SelectedNode.Parent;
                 editexo();
@@ -156,7 +155,7 @@ namespace WindowsFormsApp1
 
         private void addsetbtn_Click(object sender, EventArgs e)
         {
-            if (tv.SelectedNode.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
+            if (tv.SelectedNode?.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
             {
                 SetConfig s = new SetConfig();
                 if (s.ShowDialog() != DialogResult.OK) return;
@@ -166,7 +165,7 @@ namespace WindowsFormsApp1
 
         private void removesetbtn_Click(object sender, EventArgs e)
         {
-            if (tv.SelectedNode.Parent.Parent != null && tv.SelectedNode.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Index == 0)
+            if (tv.SelectedNode?.Parent?.Parent != null && tv.SelectedNode.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Index == 0)
             {
                 tv.SelectedNode.Remove();
             }
@@ -200,7 +199,7 @@ namespace WindowsFormsApp1
 
         private void removeexobtn_Click(object sender, EventArgs e)
         {
-            if (tv.SelectedNode.Parent.Parent.Parent != null && tv.SelectedNode.Parent.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Parent.Index == 0)
+            if (tv.SelectedNode?.Parent?.Parent?.Parent != null && tv.SelectedNode.Parent.Parent.Parent.Parent == null && tv.SelectedNode.Parent.Parent.Parent.Index == 0)
             {
                 tv.SelectedNode.Remove();
             }
@@ -212,6 +211,8 @@ namespace WindowsFormsApp1
         /// </summary>
         private void genbtn_click(object sender, EventArgs e)
         {
+            // There is nothing to generate until Start or Load gives the tree its root.
+            if (tv.Nodes.Count == 0) return;
             List<Exercice> exL = new List<Exercice>();
             List<Set> setL = new List<Set>();
             List<Sesh> seshL = new List<Sesh>();

@@ -249,6 +249,22 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
+    public void ButtonsThatDoNotFitTheSelectionDoNothing()
+    {
+        // Before Start the tree is empty and nothing is selected.
+        Click(form, "addseshbtn_Click");
+        Click(form, "genbtn_click");
+        Assert.False(Directory.Exists(folder));
+
+        StartWithASet();
+        List<string> before = Labels(Tree.Nodes).ToList();
+        Tree.SelectedNode = Tree.Nodes[0];
+        foreach (string handler in new[] { "nodeDclicked", "removesetbtn_Click", "removeexobtn_Click" })
+            Click(form, handler);
+        Assert.Equal(before, Labels(Tree.Nodes));
+    }
+
+    [Fact]
     public async Task LoadOfAFileThatHoldsNoProgramChangesNothing()
     {
         Directory.CreateDirectory(folder);
