@@ -232,7 +232,8 @@ public class Form1Tests : IDisposable
         Field<TextBox>(form, "prgilst_tb").Text = "pull.png";
         Click(form, "genbtn_click");
 
-        CaliProgram loaded = FileInteractor.LoadProgram(Path.Combine(folder, "plan.cali"));
+        string saved = Path.Combine(folder, "plan.cali");
+        CaliProgram loaded = FileInteractor.LoadProgram(saved);
         using (Form1 other = new Form1())
         {
             await Populate(other, loaded);
@@ -241,9 +242,9 @@ public class Form1Tests : IDisposable
             Assert.Equal(Labels(Tree.Nodes[0].Nodes), Labels(Field<TreeView>(other, "tv").Nodes[0].Nodes));
 
             // Generate right after Load, with no Start, saves the loaded program again.
-            File.Delete(Path.Combine(folder, "plan.cali"));
+            File.Delete(saved);
             Click(other, "genbtn_click");
-            CaliProgram again = FileInteractor.LoadProgram(Path.Combine(folder, "plan.cali"));
+            CaliProgram again = FileInteractor.LoadProgram(saved);
             Assert.Equal("Pull/Strength/pull.png", again.Name + "/" + again.Category + "/" + again.Illustration);
         }
     }
