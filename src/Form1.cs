@@ -304,8 +304,7 @@ namespace WindowsFormsApp1
                     string filePath = openFileDialog.FileName;
 
                     CaliProgram p = FileInteractor.LoadProgram(filePath);
-                    Task pop = PopulateTheTree(p);
-                    await pop;
+                    await PopulateTheTree(p);
                 }
             }
         }
