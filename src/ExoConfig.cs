@@ -11,11 +11,11 @@ namespace WindowsFormsApp1
             InitializeComponent();
             exotypecb.SelectedIndex = 0;
         }
-        public ExoConfig(string name, int type, string description, string img, int hold, int rest, int reps)
+        public ExoConfig(string name, Exercice.ExerciceType type, string description, string img, int hold, int rest, int reps)
         {
             InitializeComponent();
             exonametb.Text = name;
-            exotypecb.SelectedIndex = type;
+            exotypecb.SelectedIndex = (int)type;
             exodescriptiontb.Text = description;
             exoimgtb.Text = img;
             exoholdnud.Value = hold;

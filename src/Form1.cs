@@ -115,22 +115,22 @@ namespace WindowsFormsApp1
             // Removes the six-character "Exo : " prefix from the node text.
             string name = tv.SelectedNode.Text.Remove(0, 6);
             string description = tv.SelectedNode.Nodes[0].Text;
-            // The type text is matched case-insensitively against the enum names, giving 0 for
-            // none, 1 for hold and 2 for rep; any other text stays 0.
-            int type = 0;
+            // The type text is matched case-insensitively against the enum names; any other
+            // text stays None.
+            Exercice.ExerciceType type = Exercice.ExerciceType.None;
             if (tv.SelectedNode.Nodes[1].Text.ToLower() == "hold")
             {
-                type = 1;
+                type = Exercice.ExerciceType.Hold;
             }
 
             if (tv.SelectedNode.Nodes[1].Text.ToLower() == "none")
             {
-                type = 0;
+                type = Exercice.ExerciceType.None;
             }
 
             if (tv.SelectedNode.Nodes[1].Text.ToLower() == "rep")
             {
-                type = 2;
+                type = Exercice.ExerciceType.Rep;
             }
 
             string img = tv.SelectedNode.Nodes[2].Text;

@@ -2,7 +2,7 @@ namespace CaliWiki_App.CaliWikiObjects.BaseObjects
 {
     public class Exercice
     {
-        // Form1 and ExoConfig read the values as ints: 0 none, 1 hold, 2 rep.
+        // ExoConfig's type box lists the types in this order.
         public enum ExerciceType
         {
             None,
